@@ -1,9 +1,8 @@
 #!/bin/bash
 # Posts the page's form as a browser does, through nginx and the FastCGI server.
 t=$(mktemp -d) u=http://127.0.0.1:8080/WebForm1.aspx pass=0 fail=0
-fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 >$t/log & f=$!
-nginx -p . -c nginx.conf -e stderr 2>>$t/log & n=$!
-trap 'kill $f $n; rm -rf $t' EXIT
+setsid make -s run >$t/log 2>&1 & r=$!
+trap 'kill -- -$r; rm -rf $t' EXIT
 for i in $(seq 60); do curl -sf $u -o $t/p && break; sleep 1; done
 field() { sed -n "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/p" $t/p; }
 result() { perl -0777 -ne 'print $1 if /id="txtResult">\r\n(.*)<\/textarea>/s' $t/p; }
